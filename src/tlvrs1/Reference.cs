@@ -233,4 +233,65 @@ namespace RsWS.tlvrs1 {
         /// <remarks/>
         LastWeek,
     }
+    
+    /// <remarks/>
+    [System.Web.Services.WebServiceBindingAttribute(Name="ReportingServiceSoap", Namespace="http://schemas.microsoft.com/sqlserver/2003/12/reporting/reportingservices")]
+    public class ReportingService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        /// <remarks/>
+        public SessionHeader SessionHeaderValue;
+        
+        /// <remarks/>
+        public ReportingService(string url) {
+            this.Url = url;
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("SessionHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.microsoft.com/sqlserver/2003/12/reporting/reportingservices/Render", RequestNamespace="http://schemas.microsoft.com/sqlserver/2003/12/reporting/reportingservices", ResponseNamespace="http://schemas.microsoft.com/sqlserver/2003/12/reporting/reportingservices", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("Result", DataType="base64Binary")]
+        public System.Byte[] Render(string Report, string Format, string HistoryID, string DeviceInfo, ParameterValue[] Parameters, DataSourceCredentials[] Credentials, string ShowHideToggle, out string Encoding, out string MimeType, out ParameterValue[] ParametersUsed, out Warning[] Warnings, out string[] StreamIds) {
+            object[] results = this.Invoke("Render", new object[] {
+                        Report,
+                        Format,
+                        HistoryID,
+                        DeviceInfo,
+                        Parameters,
+                        Credentials,
+                        ShowHideToggle});
+            Encoding = ((string)(results[1]));
+            MimeType = ((string)(results[2]));
+            ParametersUsed = ((ParameterValue[])(results[3]));
+            Warnings = ((Warning[])(results[4]));
+            StreamIds = ((string[])(results[5]));
+            return ((System.Byte[])(results[0]));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/2003/12/reporting/reportingservices")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.microsoft.com/sqlserver/2003/12/reporting/reportingservices", IsNullable=false)]
+    public class SessionHeader : System.Web.Services.Protocols.SoapHeader {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/2003/12/reporting/reportingservices")]
+    public class ParameterValue {
+        
+        /// <remarks/>
+        public string Name;
+        
+        /// <remarks/>
+        public string Value;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/2003/12/reporting/reportingservices")]
+    public class DataSourceCredentials {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/2003/12/reporting/reportingservices")]
+    public class Warning {
+    }
 }

@@ -160,7 +160,7 @@ namespace RsWS
 		}
 		public void GetReport()
 		{
-			if(WSurl=="")
+			if(String.IsNullOrEmpty(WSurl))
 				throw new Exception( "WSurl is empty" );
 			ReportingService rs = new ReportingService(WSurl);
 			// The server sees the Windows identity this process runs under.
@@ -171,12 +171,12 @@ namespace RsWS
 			String deviceInfo= @"<DeviceInfo><Toolbar>False</Toolbar></DeviceInfo>"; //these a setting
 			ParameterValue[] reportHistoryParameters = null; //Report parameters for the report history snapshot
 			if(paramter) // if the param=true then set the varibale with the number of parameter
-				reportHistoryParameters = new ParameterValue[totalParam];
+				reportHistoryParameters = new ParameterValue[arrParam.Count];
 			if(paramter)
 			{
 				int i=0;
 				// Each entry is a String[] with the name at [0] and the value at [1]. Entries are
-				// copied in insertion order, so there must be no more entries than TotalParam.
+				// copied in insertion order.
 				foreach(String[] strArra in arrParam) //loop into the arraylist to fetch the param
 				{
 					reportHistoryParameters[i]= new ParameterValue();
@@ -204,19 +204,20 @@ namespace RsWS
 			catch (System.Web.Services.Protocols.SoapException e)
 			{
 				Console.WriteLine( e.Detail.OuterXml );
+				throw;
 			}
 			
 			try
 			{//Save the file
 				// No extension is added here, so FileName must carry any extension wanted.
 				// Example: FilePath "C:\out" and FileName "sales.pdf" give "C:\out\sales.pdf".
-				FileStream stream = File.Create(filePath+"\\"+fileName);
-				stream.Write(result, 0, result.Length);
-				stream.Close();
+				using(FileStream stream = File.Create(filePath+"\\"+fileName))
+					stream.Write(result, 0, result.Length);
 			}
 			catch (Exception e)
 			{
 				Console.WriteLine( e.Message );
+				throw;
 			}
 		}
 	}

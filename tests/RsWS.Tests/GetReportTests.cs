@@ -54,6 +54,26 @@ namespace RsWS.Tests
 		}
 
 		[Fact]
+		public void SendsArrParamWithoutTotalParam()
+		{
+			global::RsWS.RsWS rs=Report("/Sales/Summary");
+			rs.Paramter=true;
+			rs.ArrParam=new System.Collections.ArrayList{new String[]{"Region", "West"}, new String[]{"Year", "2026"}};
+			rs.GetReport();
+
+			Assert.Equal("/Sales/Summary PDF\nRegion=West\nYear=2026\n", File.ReadAllText(Path.Combine(folder, "report.txt")));
+		}
+
+		[Fact]
+		public void SaveToMissingFolderThrows()
+		{
+			global::RsWS.RsWS rs=Report("/Sales/Summary");
+			rs.FilePath=Path.Combine(folder, "missing");
+
+			Assert.Throws<DirectoryNotFoundException>(() => rs.GetReport());
+		}
+
+		[Fact]
 		public void EmptyWSurlThrows()
 		{
 			global::RsWS.RsWS rs=Report("/Sales/Summary");
@@ -63,20 +83,22 @@ namespace RsWS.Tests
 		}
 
 		[Fact]
-		public void UnknownReportPrintsFaultDetail()
+		public void UnknownReportPrintsFaultDetailAndThrows()
 		{
+			File.WriteAllText(Path.Combine(folder, "report.txt"), "earlier report");
 			StringWriter console=new StringWriter();
 			TextWriter before=Console.Out;
 			Console.SetOut(console);
 			try
 			{
-				Report("/Sales/Missing").GetReport();
+				Assert.Throws<System.Web.Services.Protocols.SoapException>(() => Report("/Sales/Missing").GetReport());
 			}
 			finally
 			{
 				Console.SetOut(before);
 			}
 
+			Assert.Equal("earlier report", File.ReadAllText(Path.Combine(folder, "report.txt")));
 			Assert.Contains("rsItemNotFound</ErrorCode>", console.ToString());
 			Assert.Contains("/Sales/Missing", console.ToString());
 		}

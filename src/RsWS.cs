@@ -167,11 +167,11 @@ namespace RsWS
 			rs.Credentials = System.Net.CredentialCache.DefaultCredentials;
 			// Render arguments
 			byte[] result = null;
-			string encoding=null;
+			string historyID=null;
 			String deviceInfo= @"<DeviceInfo><Toolbar>False</Toolbar></DeviceInfo>"; //these a setting
-			ParameterValue[] reportHistoryParameters = null; //Report parameters for the report history snapshot
+			ParameterValue[] parameters = null; //Report parameters
 			if(paramter) // if the param=true then set the varibale with the number of parameter
-				reportHistoryParameters = new ParameterValue[arrParam.Count];
+				parameters = new ParameterValue[arrParam.Count];
 			if(paramter)
 			{
 				int i=0;
@@ -179,27 +179,27 @@ namespace RsWS
 				// copied in insertion order.
 				foreach(String[] strArra in arrParam) //loop into the arraylist to fetch the param
 				{
-					reportHistoryParameters[i]= new ParameterValue();
-					reportHistoryParameters[i].Name = strArra[0];
-					reportHistoryParameters[i].Value = strArra[1];
+					parameters[i]= new ParameterValue();
+					parameters[i].Name = strArra[0];
+					parameters[i].Value = strArra[1];
 					i++;
 				}
 			}
-			DataSourceCredentials[] showHistoryCredentials = null;//Credentials for the report history snapshot
-			string showHistorySnapshotDateTime = null;//History snapshot date and time
-			string extension;
+			DataSourceCredentials[] credentials = null;//Credentials for the report's data sources
+			string showHideToggle = null;//Id of the show/hide toggle item
+			string encoding;
 			string mimeType;
 			Warning[] warnings = null;
-			ParameterValue[] reportParameters = null;
+			ParameterValue[] parametersUsed = null;
 			string[] streamIDs = null;
 			SessionHeader sh= new SessionHeader();
 			rs.SessionHeaderValue =sh;
 			try
 			{//Render the file
 				if(paramter)
-					result = rs.Render(reportPath, fileForamt, encoding, deviceInfo, reportHistoryParameters, showHistoryCredentials, showHistorySnapshotDateTime, out extension, out mimeType, out reportParameters, out warnings, out streamIDs);
+					result = rs.Render(reportPath, fileForamt, historyID, deviceInfo, parameters, credentials, showHideToggle, out encoding, out mimeType, out parametersUsed, out warnings, out streamIDs);
 				else
-					result = rs.Render(reportPath, fileForamt, encoding, "<DeviceInfo><StreamRoot>/RSWebServiceXS/</StreamRoot></DeviceInfo>", null, showHistoryCredentials, showHistorySnapshotDateTime, out extension, out mimeType, out reportParameters, out warnings, out streamIDs);
+					result = rs.Render(reportPath, fileForamt, historyID, "<DeviceInfo><StreamRoot>/RSWebServiceXS/</StreamRoot></DeviceInfo>", null, credentials, showHideToggle, out encoding, out mimeType, out parametersUsed, out warnings, out streamIDs);
 			}
 			catch (System.Web.Services.Protocols.SoapException e)
 			{

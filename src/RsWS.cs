@@ -192,8 +192,7 @@ namespace RsWS
 			Warning[] warnings = null;
 			ParameterValue[] parametersUsed = null;
 			string[] streamIDs = null;
-			SessionHeader sh= new SessionHeader();
-			rs.SessionHeaderValue =sh;
+			rs.SessionHeaderValue = new SessionHeader();
 			try
 			{//Render the file
 				if(paramter)
